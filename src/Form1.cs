@@ -77,6 +77,8 @@ using System.Windows.Forms;
                     // Streamreader
                     StreamReader streamReader1 = new StreamReader(response.GetResponseStream(), Encoding.UTF8);
                     string strSource = streamReader1.ReadToEnd();
+                    // Frees the connection; an open response keeps it and, after two polls, blocks the next one.
+                    response.Close();
 
                     // Die einzelnen Zeilen trennen und das Array erstellen
                     string text = strSource.ToString();
