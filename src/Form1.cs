@@ -175,8 +175,9 @@ using System.Windows.Forms;
 
                     // The port and path are fixed, so the address field must hold only a host name
                     // or IP.
-                    Befehl_Senden("http://" + txtAdress.Text + ":4322/MPExtended/TVAccessService/json/GetActiveCards");
+                    // Set before the poll, so that a failed poll can turn the button back to Connect.
                     cmdConnect.Text = Lang_cmdDisconnect;
+                    Befehl_Senden("http://" + txtAdress.Text + ":4322/MPExtended/TVAccessService/json/GetActiveCards");
                 }
                 else
                 {
