@@ -139,29 +139,27 @@ namespace MPTuningDetails.Tests
             Form1 form = StartWith("127.0.0.1", "secret");
             Click(form, "cmdConnect");
             Tick(form);
-            Assert.Equal("Das Erste HD", Text(form, "labChannel"));
-            Assert.Equal("80 %", Text(form, "labSignalLevel"));
-            Assert.Equal("75 %", Text(form, "labSignalQuality"));
-            Assert.Equal(80, Find<ProgressBar>(form, "progressBar1").Value);
-            Assert.Equal(75, Find<ProgressBar>(form, "progressBar2").Value);
-            Assert.Equal(Resources.EN_Connected, Text(form, "labStatus"));
-            Assert.Equal(Resources.EN_cmdDisconnect, Text(form, "cmdConnect"));
+            AssertDisplay(form, "Das Erste HD", 80, 75, Resources.EN_Connected, Resources.EN_cmdDisconnect);
 
             File.WriteAllText(cardsFile, "ZDF;55;40\n");
             Tick(form);
             Tick(form);
-            Assert.Equal("ZDF", Text(form, "labChannel"));
-            Assert.Equal(55, Find<ProgressBar>(form, "progressBar1").Value);
+            AssertDisplay(form, "ZDF", 55, 40, Resources.EN_Connected, Resources.EN_cmdDisconnect);
 
             Click(form, "cmdConnect");
             Tick(form);
-            Assert.Equal("", Text(form, "labChannel"));
-            Assert.Equal("", Text(form, "labSignalLevel"));
-            Assert.Equal("", Text(form, "labSignalQuality"));
-            Assert.Equal(0, Find<ProgressBar>(form, "progressBar1").Value);
-            Assert.Equal(0, Find<ProgressBar>(form, "progressBar2").Value);
-            Assert.Equal(Resources.EN_Disconnected, Text(form, "labStatus"));
-            Assert.Equal(Resources.EN_cmdConnect, Text(form, "cmdConnect"));
+            AssertDisplay(form, "", 0, 0, Resources.EN_Disconnected, Resources.EN_cmdConnect);
+        }
+
+        private static void AssertDisplay(Form1 form, string channel, int level, int quality, string status, string button)
+        {
+            Assert.Equal(channel, Text(form, "labChannel"));
+            Assert.Equal(channel == "" ? "" : level + " %", Text(form, "labSignalLevel"));
+            Assert.Equal(channel == "" ? "" : quality + " %", Text(form, "labSignalQuality"));
+            Assert.Equal(level, Find<ProgressBar>(form, "progressBar1").Value);
+            Assert.Equal(quality, Find<ProgressBar>(form, "progressBar2").Value);
+            Assert.Equal(status, Text(form, "labStatus"));
+            Assert.Equal(button, Text(form, "cmdConnect"));
         }
 
         [Fact]
