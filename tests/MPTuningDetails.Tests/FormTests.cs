@@ -45,16 +45,21 @@ namespace MPTuningDetails.Tests
             return Find<Control>(form, name).Text;
         }
 
+        // Calls one of Form1's private event handlers, as its timer or a button would.
+        private static void Raise(Form1 form, string handler)
+        {
+            typeof(Form1).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
         private static void Tick(Form1 form)
         {
-            typeof(Form1).GetMethod("timer1_Tick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(form, new object[] { null, EventArgs.Empty });
+            Raise(form, "timer1_Tick");
         }
 
         private static void Click(Form1 form, string button)
         {
-            typeof(Form1).GetMethod(button + "_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(form, new object[] { null, EventArgs.Empty });
+            Raise(form, button + "_Click");
         }
 
         private void Serve(string cards)
