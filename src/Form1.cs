@@ -137,6 +137,8 @@ using System.Windows.Forms;
                         // ProtocolError covers any HTTP error status the server returns, and all
                         // of them get this message.
                         Status = Lang_MessageIncorrectCredential;
+                        // The error reply holds its connection too until it is closed.
+                        ex.Response.Close();
                     }
                     else if (ex.Status.ToString() == "ConnectFailure")
                     {
