@@ -75,8 +75,8 @@ using System.Windows.Forms;
                     response = (HttpWebResponse)request.GetResponse();
 
                     // Streamreader
-                    StreamReader streamReader1 = new StreamReader(response.GetResponseStream(), Encoding.UTF8);
-                    string strSource = streamReader1.ReadToEnd();
+                    StreamReader streamReader = new StreamReader(response.GetResponseStream(), Encoding.UTF8);
+                    string strSource = streamReader.ReadToEnd();
                     // Frees the connection; an open response keeps it and, after two polls, blocks the next one.
                     response.Close();
 
