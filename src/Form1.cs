@@ -81,9 +81,7 @@ using System.Windows.Forms;
                     response.Close();
 
                     // Die einzelnen Zeilen trennen und das Array erstellen
-                    string text = strSource.ToString();
-                    string[] parts = null;
-                    parts = text.Split(',');
+                    string[] parts = strSource.Split(',');
                     // A reply without a comma leaves channel, bars and labels unchanged, but the
                     // status still becomes Connected.
                     if (parts.Length > 1)
@@ -96,7 +94,6 @@ using System.Windows.Forms;
                             // "SignalLevel" in quotes becomes SignalLevel. A part without ':'
                             // makes pair[1] throw.
                             string key = pair[0].Substring(1, pair[0].Length - 2);
-                            string tempEntry = pair[1];
 
                             if (key == "ChannelName")
                             {
@@ -107,12 +104,12 @@ using System.Windows.Forms;
                             {
                                 // A value that is not a number throws FormatException, which ends
                                 // up as Lang_NoAdress.
-                                SignalLevel = Convert.ToInt16(tempEntry);
+                                SignalLevel = Convert.ToInt16(pair[1]);
                             }
 
                             if (key == "SignalQuality")
                             {
-                                SignalQuality = Convert.ToInt16(tempEntry);
+                                SignalQuality = Convert.ToInt16(pair[1]);
                             }
 
                             // Formattieren der Ausgabe
